@@ -1,4 +1,4 @@
-namespace WindowsFormsApplication1.amazonServiceRef {
+namespace WindowsFormsApplication1.AmazonService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
