@@ -11,7 +11,7 @@ namespace Stubs {
     
     public class StubService : AWSECommerceServicePortType {
         
-        private readonly Item[] items = {
+        private static readonly Item[] items = {
             NewItem("B0001", "Acme", "Books", "Learning C# Web Services"),
             NewItem("B0002", "Acme", "Books", "Programming WCF Services"),
             NewItem("B0003", "Zenith", "Electronics", "Wireless Headphones"),
@@ -21,9 +21,47 @@ namespace Stubs {
             NewItem("B0007", "Brembo", "Automotive", "Brake Rotor"),
         };
         
-        private readonly BrowseNode[] browseNodes = {
+        private static readonly BrowseNode[] browseNodes = {
             NewNode("1000", "Books", NewNode("1001", "Computers & Internet"), NewNode("1002", "Science")),
             NewNode("2000", "Automotive", NewNode("2001", "Brakes"), NewNode("2002", "Filters")),
+        };
+        
+        private static readonly List[] lists = {
+            NewList("L1", "Birthday Wishes", ListListType.WishList, "Ann Reader", "B0001", "B0003"),
+            NewList("L2", "Our Wedding", ListListType.WeddingRegistry, "Ann Reader and Bob Driver", "B0004"),
+            NewList("L3", "Garage Wishes", ListListType.WishList, "Bob Driver", "B0005", "B0007"),
+            NewList("L4", "Best Books on Services", ListListType.Listmania, "Bob Driver", "B0001", "B0002"),
+        };
+        
+        private static readonly Customer[] customers = {
+            NewCustomer("C1", "annreads", ("B0001", "5", "Clear and thorough"), ("B0003", "4", "Good sound for the price")),
+            NewCustomer("C2", "bobdrives", ("B0005", "5", "Quiet and strong")),
+            NewCustomer("C3", "annabelle"),
+        };
+        
+        private static readonly Seller[] sellers = {
+            new Seller { SellerId = "S1", SellerName = "Book Corner" },
+            new Seller { SellerId = "S2", SellerName = "Parts Depot" },
+            new Seller { SellerId = "S3", SellerName = "Sound Shop" },
+        };
+        
+        private static readonly SellerListing[] listings = {
+            NewListing("X1", "LST1", "B0001", "BC-1", "Open", "S1"),
+            NewListing("X2", "LST2", "B0002", "BC-2", "Closed", "S1"),
+            NewListing("X3", "LST3", "B0005", "PD-1", "Open", "S2"),
+            NewListing("X4", "LST4", "B0007", "PD-2", "Open", "S2"),
+            NewListing("X5", "LST5", "B0001", "PD-3", "Open", "S2"),
+        };
+        
+        private static readonly Transaction[] transactions = {
+            NewTransaction("T1", "S1", ("B0001", 1), ("B0002", 2)),
+            NewTransaction("T2", "S2", ("B0005", 4)),
+        };
+        
+        private static readonly Tag[] tags = {
+            NewTag("programming", "B0001", "B0002"),
+            NewTag("audio", "B0003", "B0004"),
+            NewTag("brakes", "B0005", "B0007"),
         };
         
         private readonly Dictionary<string, Cart> carts = new Dictionary<string, Cart>();
@@ -32,13 +70,14 @@ namespace Stubs {
         
         public HelpResponse1 Help(HelpRequest1 request) {
             return new HelpResponse1(new HelpResponse { OperationRequest = Start(request.Help.AWSAccessKeyId), Information = Each(request.Help.Request, r => {
-                Type parameters = string.IsNullOrEmpty(r.About) || r.About == "MultiOperation" || typeof(AWSECommerceServicePortType).GetMethod(r.About) == null
-                    ? null : typeof(Item).Assembly.GetType(typeof(Item).Namespace + "." + r.About + "Request");
-                if (string.IsNullOrEmpty(r.About)) {
-                    throw Missing("About");
+                string about = Required(r.About, "About");
+                Type parameters = about == "MultiOperation" || typeof(AWSECommerceServicePortType).GetMethod(about) == null
+                    ? null : typeof(Item).Assembly.GetType(typeof(Item).Namespace + "." + about + "Request");
+                if (parameters == null) {
+                    throw Unknown("About", about);
                 }
-                if (parameters == null || r.HelpType != HelpRequestHelpType.Operation) {
-                    throw Unknown(parameters == null ? "About" : "HelpType", parameters == null ? r.About : r.HelpType.ToString());
+                if (r.HelpType != HelpRequestHelpType.Operation) {
+                    throw Unknown("HelpType", r.HelpType.ToString());
                 }
                 return new Information { OperationInformation = new[] { new OperationInformation {
                     Name = r.About, AvailableParameters = parameters.GetFields().Select(f => f.Name).ToArray() } } };
@@ -47,15 +86,12 @@ namespace Stubs {
         
         public ItemSearchResponse1 ItemSearch(ItemSearchRequest1 request) {
             return new ItemSearchResponse1(new ItemSearchResponse { OperationRequest = Start(request.ItemSearch.AWSAccessKeyId), Items = Each(request.ItemSearch.Request, r => {
-                if (string.IsNullOrEmpty(r.Keywords)) {
-                    throw Missing("Keywords");
-                }
+                string[] keywords = Required(r.Keywords, "Keywords").Split(' ', StringSplitOptions.RemoveEmptyEntries);
                 bool anyIndex = string.IsNullOrEmpty(r.SearchIndex) || r.SearchIndex == "All";
-                if (!anyIndex && !this.items.Any(i => i.ItemAttributes.ProductGroup == r.SearchIndex)) {
+                if (!anyIndex && !items.Any(i => i.ItemAttributes.ProductGroup == r.SearchIndex)) {
                     throw Unknown("SearchIndex", r.SearchIndex);
                 }
-                string[] keywords = r.Keywords.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                return NewItems(this.items.Where(i => (anyIndex || i.ItemAttributes.ProductGroup == r.SearchIndex)
+                return NewItems(items.Where(i => (anyIndex || i.ItemAttributes.ProductGroup == r.SearchIndex)
                     && keywords.All(k => i.ItemAttributes.Title.Contains(k, StringComparison.OrdinalIgnoreCase))));
             }) });
         }
@@ -65,45 +101,51 @@ namespace Stubs {
                 if (r.IdType != ItemLookupRequestIdType.ASIN) {
                     throw Unknown("IdType", r.IdType.ToString());
                 }
-                return NewItems(this.FindItems(r.ItemId));
+                return NewItems(FindAll(items, i => i.ASIN, r.ItemId, "ItemId"));
             }) });
         }
         
         public SimilarityLookupResponse1 SimilarityLookup(SimilarityLookupRequest1 request) {
             return new SimilarityLookupResponse1(new SimilarityLookupResponse { OperationRequest = Start(request.SimilarityLookup.AWSAccessKeyId), Items = Each(request.SimilarityLookup.Request, r => {
-                Item[] given = this.FindItems(r.ItemId);
+                Item[] given = FindAll(items, i => i.ASIN, r.ItemId, "ItemId");
                 Func<Item, bool> similar = i => given.Any(g => g.ItemAttributes.ProductGroup == i.ItemAttributes.ProductGroup);
                 if (r.SimilarityType == SimilarityLookupRequestSimilarityType.Intersection) {
                     similar = i => given.All(g => g.ItemAttributes.ProductGroup == i.ItemAttributes.ProductGroup);
                 }
-                return NewItems(this.items.Where(i => similar(i) && !given.Contains(i)));
+                return NewItems(items.Where(i => similar(i) && !given.Contains(i)));
             }) });
         }
         
         public BrowseNodeLookupResponse1 BrowseNodeLookup(BrowseNodeLookupRequest1 request) {
             return new BrowseNodeLookupResponse1(new BrowseNodeLookupResponse { OperationRequest = Start(request.BrowseNodeLookup.AWSAccessKeyId), BrowseNodes = Each(request.BrowseNodeLookup.Request, r => new BrowseNodes {
-                BrowseNode = Required(r.BrowseNodeId, "BrowseNodeId").Select(id => this.browseNodes.Concat(this.browseNodes.SelectMany(n => n.Children))
-                    .FirstOrDefault(n => n.BrowseNodeId == id) ?? throw Unknown("BrowseNodeId", id)).ToArray() }) });
+                BrowseNode = FindAll(browseNodes.Concat(browseNodes.SelectMany(n => n.Children)), n => n.BrowseNodeId, r.BrowseNodeId, "BrowseNodeId") }) });
         }
         
         public ListSearchResponse1 ListSearch(ListSearchRequest1 request) {
-            throw NotYet();
+            return new ListSearchResponse1(new ListSearchResponse { OperationRequest = Start(request.ListSearch.AWSAccessKeyId), Lists = Each(request.ListSearch.Request, r => new Lists {
+                List = lists.Where(l => l.ListType.ToString() == r.ListType.ToString() && l.CustomerName.Contains(Required(r.Name, "Name"), StringComparison.OrdinalIgnoreCase))
+                    .Select(l => new List { ListId = l.ListId, ListName = l.ListName, ListType = l.ListType, CustomerName = l.CustomerName }).ToArray() }) });
         }
         
         public ListLookupResponse1 ListLookup(ListLookupRequest1 request) {
-            throw NotYet();
+            return new ListLookupResponse1(new ListLookupResponse { OperationRequest = Start(request.ListLookup.AWSAccessKeyId), Lists = Each(request.ListLookup.Request, r => new Lists {
+                List = new[] { Find(lists.Where(l => l.ListType.ToString() == r.ListType.ToString()), l => l.ListId, r.ListId, "ListId") } }) });
         }
         
         public CustomerContentSearchResponse1 CustomerContentSearch(CustomerContentSearchRequest1 request) {
-            throw NotYet();
+            return new CustomerContentSearchResponse1(new CustomerContentSearchResponse { OperationRequest = Start(request.CustomerContentSearch.AWSAccessKeyId), Customers = Each(request.CustomerContentSearch.Request, r => new Customers {
+                Customer = customers.Where(c => c.Nickname.Contains(Required(r.Name, "Name"), StringComparison.OrdinalIgnoreCase))
+                    .Select(c => new Customer { CustomerId = c.CustomerId, Nickname = c.Nickname }).ToArray() }) });
         }
         
         public CustomerContentLookupResponse1 CustomerContentLookup(CustomerContentLookupRequest1 request) {
-            throw NotYet();
+            return new CustomerContentLookupResponse1(new CustomerContentLookupResponse { OperationRequest = Start(request.CustomerContentLookup.AWSAccessKeyId), Customers = Each(request.CustomerContentLookup.Request, r => new Customers {
+                Customer = new[] { Find(customers, c => c.CustomerId, r.CustomerId, "CustomerId") } }) });
         }
         
         public SellerLookupResponse1 SellerLookup(SellerLookupRequest1 request) {
-            throw NotYet();
+            return new SellerLookupResponse1(new SellerLookupResponse { OperationRequest = Start(request.SellerLookup.AWSAccessKeyId), Sellers = Each(request.SellerLookup.Request, r => new Sellers {
+                Seller = FindAll(sellers, s => s.SellerId, r.SellerId, "SellerId") }) });
         }
         
         public CartGetResponse1 CartGet(CartGetRequest1 request) {
@@ -134,19 +176,29 @@ namespace Stubs {
         }
         
         public TransactionLookupResponse1 TransactionLookup(TransactionLookupRequest1 request) {
-            throw NotYet();
+            return new TransactionLookupResponse1(new TransactionLookupResponse { OperationRequest = Start(request.TransactionLookup.AWSAccessKeyId), Transactions = Each(request.TransactionLookup.Request, r => new Transactions {
+                Transaction = FindAll(transactions, t => t.TransactionId, r.TransactionId, "TransactionId") }) });
         }
         
         public SellerListingSearchResponse1 SellerListingSearch(SellerListingSearchRequest1 request) {
-            throw NotYet();
+            return new SellerListingSearchResponse1(new SellerListingSearchResponse { OperationRequest = Start(request.SellerListingSearch.AWSAccessKeyId), SellerListings = Each(request.SellerListingSearch.Request, r => {
+                Seller seller = Find(sellers, s => s.SellerId, r.SellerId, "SellerId");
+                return new SellerListings { SellerListing = listings.Where(l => l.Seller == seller && l.Status == r.OfferStatus.ToString()).ToArray() };
+            }) });
         }
         
         public SellerListingLookupResponse1 SellerListingLookup(SellerListingLookupRequest1 request) {
-            throw NotYet();
+            return new SellerListingLookupResponse1(new SellerListingLookupResponse { OperationRequest = Start(request.SellerListingLookup.AWSAccessKeyId), SellerListings = Each(request.SellerListingLookup.Request, r => {
+                Func<SellerListing, string> id = r.IdType == SellerListingLookupRequestIdType.Exchange ? l => l.ExchangeId
+                    : r.IdType == SellerListingLookupRequestIdType.Listing ? l => l.ListingId : r.IdType == SellerListingLookupRequestIdType.ASIN ? l => l.ASIN : l => l.SKU;
+                Find(listings, id, r.Id, "Id");
+                return new SellerListings { SellerListing = listings.Where(l => id(l) == r.Id).ToArray() };
+            }) });
         }
         
         public TagLookupResponse1 TagLookup(TagLookupRequest1 request) {
-            throw NotYet();
+            return new TagLookupResponse1(new TagLookupResponse { OperationRequest = Start(request.TagLookup.AWSAccessKeyId), Tags = Each(request.TagLookup.Request, r => new Tags {
+                Tag = FindAll(tags, t => t.Name, r.TagName, "TagName") }) });
         }
         
         public VehicleSearchResponse1 VehicleSearch(VehicleSearchRequest1 request) {
@@ -201,16 +253,20 @@ namespace Stubs {
             return new InvalidRequest("AWS.InvalidParameterValue", value + " is not a valid value for " + parameter + ".");
         }
         
+        private static string Required(string value, string parameter) {
+            return string.IsNullOrEmpty(value) ? throw Missing(parameter) : value;
+        }
+        
         private static T[] Required<T>(T[] values, string parameter) {
             return values == null || values.Length == 0 ? throw Missing(parameter) : values;
         }
         
-        private Item[] FindItems(string[] asins) {
-            return Required(asins, "ItemId").Select(a => this.FindItem(a, "ItemId")).ToArray();
+        private static T Find<T>(IEnumerable<T> store, Func<T, string> id, string value, string parameter) {
+            return store.FirstOrDefault(t => id(t) == Required(value, parameter)) ?? throw Unknown(parameter, value);
         }
         
-        private Item FindItem(string asin, string parameter) {
-            return this.items.FirstOrDefault(i => i.ASIN == asin) ?? throw (string.IsNullOrEmpty(asin) ? Missing(parameter) : Unknown(parameter, asin));
+        private static T[] FindAll<T>(IEnumerable<T> store, Func<T, string> id, string[] values, string parameter) {
+            return Required(values, parameter).Select(v => Find(store, id, v, parameter)).ToArray();
         }
         
         private string NextId() {
@@ -219,7 +275,7 @@ namespace Stubs {
         
         // Puts the items into the cart's items, adding up the Quantity of an ASIN already there; checks them all first.
         private CartItem[] Put(CartItem[] cartItems, IEnumerable<(string Asin, string Quantity)> wanted) {
-            (Item Item, int Quantity)[] checkedItems = wanted.Select(w => (this.FindItem(w.Asin, "ASIN"), int.Parse(w.Quantity ?? "1"))).ToArray();
+            (Item Item, int Quantity)[] checkedItems = wanted.Select(w => (Find(items, i => i.ASIN, w.Asin, "ASIN"), int.Parse(w.Quantity ?? "1"))).ToArray();
             List<CartItem> result = cartItems.ToList();
             foreach ((Item item, int quantity) in checkedItems) {
                 CartItem existing = result.FirstOrDefault(c => c.ASIN == item.ASIN);
@@ -244,6 +300,30 @@ namespace Stubs {
         
         private static Item NewItem(string asin, string brand, string productGroup, string title) {
             return new Item { ASIN = asin, ItemAttributes = new ItemAttributes { Brand = brand, ProductGroup = productGroup, Title = title } };
+        }
+        
+        private static List NewList(string id, string name, ListListType type, string customerName, params string[] asins) {
+            return new List { ListId = id, ListName = name, ListType = type, CustomerName = customerName,
+                ListItem = asins.Select((a, n) => new ListItem { ListItemId = id + "-" + (n + 1), Item = items.First(i => i.ASIN == a) }).ToArray() };
+        }
+        
+        private static Customer NewCustomer(string id, string nickname, params (string Asin, string Rating, string Summary)[] reviews) {
+            return new Customer { CustomerId = id, Nickname = nickname,
+                CustomerReviews = reviews.Select(r => new Review { ASIN = r.Asin, Rating = r.Rating, Summary = r.Summary }).ToArray() };
+        }
+        
+        private static SellerListing NewListing(string exchangeId, string listingId, string asin, string sku, string status, string sellerId) {
+            return new SellerListing { ExchangeId = exchangeId, ListingId = listingId, ASIN = asin, SKU = sku, Status = status,
+                Title = items.First(i => i.ASIN == asin).ItemAttributes.Title, Seller = sellers.First(s => s.SellerId == sellerId) };
+        }
+        
+        private static Transaction NewTransaction(string id, string sellerId, params (string Asin, int Quantity)[] bought) {
+            return new Transaction { TransactionId = id, SellerId = sellerId, TransactionItems = bought.Select((b, n) => new TransactionItem {
+                TransactionItemId = id + "-" + (n + 1), ASIN = b.Asin, Quantity = b.Quantity.ToString(), Title = items.First(i => i.ASIN == b.Asin).ItemAttributes.Title }).ToArray() };
+        }
+        
+        private static Tag NewTag(string name, params string[] asins) {
+            return new Tag { Name = name, TagType = TagTagType.Item, TaggedItems = asins.Select(a => items.First(i => i.ASIN == a)).ToArray() };
         }
         
         private static BrowseNode NewNode(string id, string name, params BrowseNode[] children) {
