@@ -149,11 +149,21 @@ namespace Stubs {
         }
         
         public CartGetResponse1 CartGet(CartGetRequest1 request) {
-            throw NotYet();
+            return new CartGetResponse1(new CartGetResponse { OperationRequest = Start(request.CartGet.AWSAccessKeyId), Cart = Each(request.CartGet.Request, r => {
+                lock (this.carts) {
+                    return Copy(this.FindCart(r.CartId, r.HMAC));
+                }
+            }) });
         }
         
         public CartAddResponse1 CartAdd(CartAddRequest1 request) {
-            throw NotYet();
+            return new CartAddResponse1(new CartAddResponse { OperationRequest = Start(request.CartAdd.AWSAccessKeyId), Cart = Each(request.CartAdd.Request, r => {
+                lock (this.carts) {
+                    Cart cart = this.FindCart(r.CartId, r.HMAC);
+                    cart.CartItems = this.Put(cart.CartItems, Required(r.Items, "Items").Select(i => (i.ASIN, i.Quantity)));
+                    return Copy(cart);
+                }
+            }) });
         }
         
         public CartCreateResponse1 CartCreate(CartCreateRequest1 request) {
@@ -168,11 +178,38 @@ namespace Stubs {
         }
         
         public CartModifyResponse1 CartModify(CartModifyRequest1 request) {
-            throw NotYet();
+            return new CartModifyResponse1(new CartModifyResponse { OperationRequest = Start(request.CartModify.AWSAccessKeyId), Cart = Each(request.CartModify.Request, r => {
+                lock (this.carts) {
+                    Cart cart = this.FindCart(r.CartId, r.HMAC);
+                    CartModifyRequestItem[] changes = Required(r.Items, "Items");
+                    CartItem[] changed = changes.Select(c => Find(cart.CartItems.Concat(cart.SavedForLaterItems), i => i.CartItemId, c.CartItemId, "CartItemId")).ToArray();
+                    List<CartItem> inCart = cart.CartItems.ToList(), saved = cart.SavedForLaterItems.ToList();
+                    for (int n = 0; n < changes.Length; n++) {
+                        bool save = changes[n].Action == CartModifyRequestItemAction.SaveForLater;
+                        if ((save ? inCart : saved).Remove(changed[n])) {
+                            (save ? saved : inCart).Add(changed[n]);
+                        }
+                        changed[n].Quantity = changes[n].Quantity ?? changed[n].Quantity;
+                        if (int.Parse(changed[n].Quantity) == 0) {
+                            inCart.Remove(changed[n]);
+                            saved.Remove(changed[n]);
+                        }
+                    }
+                    cart.CartItems = inCart.ToArray();
+                    cart.SavedForLaterItems = saved.ToArray();
+                    return Copy(cart);
+                }
+            }) });
         }
         
         public CartClearResponse1 CartClear(CartClearRequest1 request) {
-            throw NotYet();
+            return new CartClearResponse1(new CartClearResponse { OperationRequest = Start(request.CartClear.AWSAccessKeyId), Cart = Each(request.CartClear.Request, r => {
+                lock (this.carts) {
+                    Cart cart = this.FindCart(r.CartId, r.HMAC);
+                    cart.CartItems = cart.SavedForLaterItems = new CartItem[0];
+                    return Copy(cart);
+                }
+            }) });
         }
         
         public TransactionLookupResponse1 TransactionLookup(TransactionLookupRequest1 request) {
@@ -287,6 +324,14 @@ namespace Stubs {
                 }
             }
             return result.ToArray();
+        }
+        
+        private Cart FindCart(string cartId, string hmac) {
+            Required(hmac, "HMAC");
+            if (!this.carts.TryGetValue(Required(cartId, "CartId"), out Cart cart) || cart.HMAC != hmac) {
+                throw new InvalidRequest("AWS.ECommerceService.CartInfoMismatch", "The CartId and HMAC do not name a cart.");
+            }
+            return cart;
         }
         
         private static Cart Copy(Cart cart) {
