@@ -64,6 +64,18 @@ namespace Stubs {
             NewTag("brakes", "B0005", "B0007"),
         };
         
+        private static readonly VehicleYear[] years = {
+            new VehicleYear { Year = "2008", VehicleMakes = new[] { NewMake("1", "Ford", ("10", "Focus"), ("11", "Fiesta")), NewMake("2", "Honda", ("20", "Civic")) } },
+            new VehicleYear { Year = "2009", VehicleMakes = new[] { NewMake("1", "Ford", ("10", "Focus")), NewMake("2", "Honda", ("20", "Civic"), ("21", "Accord")) } },
+        };
+        
+        // The vehicles each part fits, as "Year Make Model".
+        private static readonly Dictionary<string, string[]> fitments = new Dictionary<string, string[]> {
+            { "B0005", new[] { "2008 Ford Focus", "2009 Ford Focus", "2008 Honda Civic" } },
+            { "B0006", new[] { "2008 Ford Focus", "2008 Ford Fiesta" } },
+            { "B0007", new[] { "2008 Ford Focus", "2009 Honda Accord" } },
+        };
+        
         private readonly Dictionary<string, Cart> carts = new Dictionary<string, Cart>();
         
         private int lastId;
@@ -239,23 +251,45 @@ namespace Stubs {
         }
         
         public VehicleSearchResponse1 VehicleSearch(VehicleSearchRequest1 request) {
-            throw NotYet();
+            return new VehicleSearchResponse1(new VehicleSearchResponse { OperationRequest = Start(request.VehicleSearch.AWSAccessKeyId), VehicleYears = Each(request.VehicleSearch.Request, r => {
+                if (string.IsNullOrEmpty(r.Year)) {
+                    return new VehicleYears { VehicleYear = years.Select(y => new VehicleYear { Year = y.Year }).ToArray() };
+                }
+                VehicleYear year = Find(years, y => y.Year, r.Year, "Year");
+                VehicleMake[] makes = string.IsNullOrEmpty(r.MakeId) ? year.VehicleMakes.Select(m => new VehicleMake { MakeId = m.MakeId, MakeName = m.MakeName }).ToArray()
+                    : new[] { Find(year.VehicleMakes, m => m.MakeId, r.MakeId, "MakeId") };
+                return new VehicleYears { VehicleYear = new[] { new VehicleYear { Year = year.Year, VehicleMakes = makes } } };
+            }) });
         }
         
         public VehiclePartSearchResponse1 VehiclePartSearch(VehiclePartSearchRequest1 request) {
-            throw NotYet();
+            return new VehiclePartSearchResponse1(new VehiclePartSearchResponse { OperationRequest = Start(request.VehiclePartSearch.AWSAccessKeyId), VehicleParts = Each(request.VehiclePartSearch.Request, r => {
+                string[] missing = Vehicle(r.Year, r.MakeId, r.ModelId, out string vehicle);
+                Item[] parts = items.Where(i => fitments.TryGetValue(i.ASIN, out string[] fits) && fits.Contains(vehicle)).ToArray();
+                return new VehicleParts { Part = parts.Select(i => new Part { Item = i }).ToArray(), MissingVehicleAttributes = missing,
+                    PartBrandBins = parts.GroupBy(i => i.ItemAttributes.Brand).Select(g => new Bin { BinName = g.Key, BinItemCount = g.Count().ToString() }).ToArray() };
+            }) });
         }
         
         public VehiclePartLookupResponse1 VehiclePartLookup(VehiclePartLookupRequest1 request) {
-            throw NotYet();
+            return new VehiclePartLookupResponse1(new VehiclePartLookupResponse { OperationRequest = Start(request.VehiclePartLookup.AWSAccessKeyId), VehicleParts = Each(request.VehiclePartLookup.Request, r => {
+                Item item = Find(items.Where(i => fitments.ContainsKey(i.ASIN)), i => i.ASIN, r.ItemId, "ItemId");
+                string[] missing = Vehicle(r.Year, r.MakeId, r.ModelId, out string vehicle), fits = fitments[item.ASIN];
+                return new VehicleParts { Part = new[] { new Part { Item = item, HasPartCompatibility = true, HasPartCompatibilitySpecified = true,
+                    VehiclePartFit = new VehiclePartFit { IsFit = vehicle == null ? null : fits.Contains(vehicle) ? "Yes" : "No", MissingVehicleAttributes = missing },
+                    Fitments = new Fitments { TotalFitments = fits.Length.ToString(),
+                        Fitment = fits.Select(f => f.Split(' ')).Select(f => new Fitment { Year = f[0], Make = f[1], Model = f[2] }).ToArray() } } } };
+            }) });
         }
         
         public MultiOperationResponse1 MultiOperation(MultiOperationRequest request) {
-            throw NotYet();
-        }
-        
-        private static FaultException NotYet() {
-            return new FaultException("The stand-in does not answer this operation yet.");
+            MultiOperationResponse response = new MultiOperationResponse { OperationRequest = new OperationRequest { RequestId = Guid.NewGuid().ToString() } };
+            foreach (PropertyInfo body in typeof(MultiOperation).GetProperties().Where(p => p.GetValue(request.MultiOperation) != null)) {
+                MethodInfo operation = typeof(StubService).GetMethod(body.Name);
+                object reply = operation.Invoke(this, new[] { Activator.CreateInstance(operation.GetParameters()[0].ParameterType, body.GetValue(request.MultiOperation)) });
+                typeof(MultiOperationResponse).GetField(body.Name + "Response").SetValue(response, operation.ReturnType.GetFields()[0].GetValue(reply));
+            }
+            return new MultiOperationResponse1(response);
         }
         
         private static OperationRequest Start(string accessKeyId) {
@@ -304,6 +338,17 @@ namespace Stubs {
         
         private static T[] FindAll<T>(IEnumerable<T> store, Func<T, string> id, string[] values, string parameter) {
             return Required(values, parameter).Select(v => Find(store, id, v, parameter)).ToArray();
+        }
+        
+        // The missing ones of Year, MakeId and ModelId; with none missing, the vehicle they name as "Year Make Model".
+        private static string[] Vehicle(string year, string makeId, string modelId, out string vehicle) {
+            string[] missing = new[] { ("Year", year), ("MakeId", makeId), ("ModelId", modelId) }.Where(p => string.IsNullOrEmpty(p.Item2)).Select(p => p.Item1).ToArray();
+            vehicle = null;
+            if (missing.Length == 0) {
+                VehicleMake make = Find(Find(years, y => y.Year, year, "Year").VehicleMakes, m => m.MakeId, makeId, "MakeId");
+                vehicle = year + " " + make.MakeName + " " + Find(make.VehicleModels, m => m.ModelId, modelId, "ModelId").ModelName;
+            }
+            return missing;
         }
         
         private string NextId() {
@@ -369,6 +414,10 @@ namespace Stubs {
         
         private static Tag NewTag(string name, params string[] asins) {
             return new Tag { Name = name, TagType = TagTagType.Item, TaggedItems = asins.Select(a => items.First(i => i.ASIN == a)).ToArray() };
+        }
+        
+        private static VehicleMake NewMake(string id, string name, params (string Id, string Name)[] models) {
+            return new VehicleMake { MakeId = id, MakeName = name, VehicleModels = models.Select(m => new VehicleModel { ModelId = m.Id, ModelName = m.Name }).ToArray() };
         }
         
         private static BrowseNode NewNode(string id, string name, params BrowseNode[] children) {
