@@ -1,6 +1,7 @@
 // A plain stand-in for the AWSECommerceService endpoint, not a rebuild of it: an HttpListener that reads each SOAP 1.1
 // request, hands it to the contract's operation named by its SOAPAction header, and writes back the operation's answer.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -20,8 +21,15 @@ namespace Stubs {
         
         private readonly AWSECommerceServicePortType service;
         
+        // Each operation of the contract by its SOAPAction, with the converters of its request and reply, made once.
+        private readonly Dictionary<string, (MethodInfo Operation, TypedMessageConverter Request, TypedMessageConverter Reply)> operations;
+        
         public StubServer(string url, AWSECommerceServicePortType service) {
             this.service = service;
+            XmlSerializerFormatAttribute format = new XmlSerializerFormatAttribute();
+            this.operations = typeof(AWSECommerceServicePortType).GetMethods().ToDictionary(m => m.GetCustomAttribute<OperationContractAttribute>().Action,
+                m => (m, TypedMessageConverter.Create(m.GetParameters()[0].ParameterType, m.GetCustomAttribute<OperationContractAttribute>().Action, format),
+                    TypedMessageConverter.Create(m.ReturnType, "*", format)));
             this.listener.Prefixes.Add(url);
             this.listener.Start();
             Task.Run(this.Listen);
@@ -46,18 +54,14 @@ namespace Stubs {
         
         private void Answer(HttpListenerContext context) {
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
-            MethodInfo operation = typeof(AWSECommerceServicePortType).GetMethods()
-                .FirstOrDefault(m => m.GetCustomAttribute<OperationContractAttribute>().Action == action);
-            XmlSerializerFormatAttribute format = new XmlSerializerFormatAttribute();
             Message reply;
             try {
-                if (operation == null) {
+                if (!this.operations.TryGetValue(action, out var found)) {
                     throw new FaultException("No operation has the SOAPAction '" + action + "'.");
                 }
                 Message message = Message.CreateMessage(XmlReader.Create(context.Request.InputStream), int.MaxValue, MessageVersion.Soap11);
-                object request = TypedMessageConverter.Create(operation.GetParameters()[0].ParameterType, action, format).FromMessage(message);
-                object result = operation.Invoke(this.service, new object[] { request });
-                reply = TypedMessageConverter.Create(operation.ReturnType, "*", format).ToMessage(result, MessageVersion.Soap11);
+                object result = found.Operation.Invoke(this.service, new object[] { found.Request.FromMessage(message) });
+                reply = found.Reply.ToMessage(result, MessageVersion.Soap11);
             }
             catch (Exception e) when (e.GetBaseException() is FaultException fault) {
                 context.Response.StatusCode = 500;
