@@ -134,9 +134,11 @@ namespace Stubs {
         }
         
         public ListSearchResponse1 ListSearch(ListSearchRequest1 request) {
-            return new ListSearchResponse1(new ListSearchResponse { OperationRequest = Start(request.ListSearch.AWSAccessKeyId), Lists = Each(request.ListSearch.Request, r => new Lists {
-                List = lists.Where(l => l.ListType.ToString() == r.ListType.ToString() && l.CustomerName.Contains(Required(r.Name, "Name"), StringComparison.OrdinalIgnoreCase))
-                    .Select(l => new List { ListId = l.ListId, ListName = l.ListName, ListType = l.ListType, CustomerName = l.CustomerName }).ToArray() }) });
+            return new ListSearchResponse1(new ListSearchResponse { OperationRequest = Start(request.ListSearch.AWSAccessKeyId), Lists = Each(request.ListSearch.Request, r => {
+                string name = Required(r.Name, "Name");
+                return new Lists { List = lists.Where(l => l.ListType.ToString() == r.ListType.ToString() && l.CustomerName.Contains(name, StringComparison.OrdinalIgnoreCase))
+                    .Select(l => new List { ListId = l.ListId, ListName = l.ListName, ListType = l.ListType, CustomerName = l.CustomerName }).ToArray() };
+            }) });
         }
         
         public ListLookupResponse1 ListLookup(ListLookupRequest1 request) {
@@ -145,9 +147,11 @@ namespace Stubs {
         }
         
         public CustomerContentSearchResponse1 CustomerContentSearch(CustomerContentSearchRequest1 request) {
-            return new CustomerContentSearchResponse1(new CustomerContentSearchResponse { OperationRequest = Start(request.CustomerContentSearch.AWSAccessKeyId), Customers = Each(request.CustomerContentSearch.Request, r => new Customers {
-                Customer = customers.Where(c => c.Nickname.Contains(Required(r.Name, "Name"), StringComparison.OrdinalIgnoreCase))
-                    .Select(c => new Customer { CustomerId = c.CustomerId, Nickname = c.Nickname }).ToArray() }) });
+            return new CustomerContentSearchResponse1(new CustomerContentSearchResponse { OperationRequest = Start(request.CustomerContentSearch.AWSAccessKeyId), Customers = Each(request.CustomerContentSearch.Request, r => {
+                string name = Required(r.Name, "Name");
+                return new Customers { Customer = customers.Where(c => c.Nickname.Contains(name, StringComparison.OrdinalIgnoreCase))
+                    .Select(c => new Customer { CustomerId = c.CustomerId, Nickname = c.Nickname }).ToArray() };
+            }) });
         }
         
         public CustomerContentLookupResponse1 CustomerContentLookup(CustomerContentLookupRequest1 request) {
@@ -333,7 +337,8 @@ namespace Stubs {
         }
         
         private static T Find<T>(IEnumerable<T> store, Func<T, string> id, string value, string parameter) {
-            return store.FirstOrDefault(t => id(t) == Required(value, parameter)) ?? throw Unknown(parameter, value);
+            string wanted = Required(value, parameter);
+            return store.FirstOrDefault(t => id(t) == wanted) ?? throw Unknown(parameter, value);
         }
         
         private static T[] FindAll<T>(IEnumerable<T> store, Func<T, string> id, string[] values, string parameter) {
