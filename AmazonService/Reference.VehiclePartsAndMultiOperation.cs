@@ -22,8 +22,6 @@ namespace WindowsFormsApplication1.AmazonService {
         
         private Bin[] partBrandBinsField;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Request Request {
             get {
@@ -104,19 +102,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -139,8 +128,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private VehiclePartFit vehiclePartFitField;
         
         private Fitments fitmentsField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Item Item {
@@ -197,19 +184,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -226,8 +204,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private string isFitField;
         
         private string[] missingVehicleAttributesField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string IsFit {
@@ -252,19 +228,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -285,8 +252,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private string fitmentAttributesField;
         
         private Fitment[] fitmentField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
         public string TotalFitments {
@@ -332,19 +297,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -389,8 +345,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private string positionField;
         
         private string notesField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string Year {
@@ -568,19 +522,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -641,8 +586,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private VehiclePartLookupRequest sharedField;
         
         private VehiclePartLookupRequest[] requestField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string MarketplaceDomain {
@@ -732,19 +675,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -761,8 +695,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private OperationRequest operationRequestField;
         
         private VehicleParts[] vehiclePartsField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public OperationRequest OperationRequest {
@@ -786,19 +718,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -887,8 +810,6 @@ namespace WindowsFormsApplication1.AmazonService {
         private VehiclePartSearch vehiclePartSearchField;
         
         private VehiclePartLookup vehiclePartLookupField;
-
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Help Help {
@@ -1132,19 +1053,10 @@ namespace WindowsFormsApplication1.AmazonService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
